@@ -32,7 +32,7 @@ namespace VELROVIK.Codex.Codex365
                 var downloadDirectory = DirectoryConfiguration.Instance.DownloadDirectory;
                 var baseDir = Path.GetFullPath(string.IsNullOrEmpty(downloadDirectory) ? Directory.GetCurrentDirectory() : downloadDirectory);
                 var destFile = Path.GetFullPath(Path.Combine(baseDir, download.filename));
-                var basePrefix = Path.TrimEndingDirectorySeparator(baseDir) + Path.DirectorySeparatorChar;
+                var basePrefix = baseDir.TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar) + Path.DirectorySeparatorChar;
                 if (!destFile.StartsWith(basePrefix, StringComparison.OrdinalIgnoreCase))
                 {
                     throw new InvalidOperationException("File name '" + download.filename + "' resolves outside the download directory.");

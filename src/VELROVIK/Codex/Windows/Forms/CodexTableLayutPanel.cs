@@ -1,0 +1,6 @@
+namespace VELROVIK.Codex.Windows.Forms
+{
+    public class CodexTableLayutPanel : TableLayoutPanel
+    {
+    }
+}
