@@ -28,7 +28,7 @@ namespace Codex365.Downloader
         {
             if (this.storageAccount == null)
             {
-                string connectionString = "BlobEndpoint=https://update-storage.example/;";
+                string connectionString = Environment.GetEnvironmentVariable("CODEX365_STORAGE") ?? "BlobEndpoint=https://update-storage.example/;";
                 this.storageAccount = CloudStorageAccount.Parse(connectionString);
             }
 

@@ -39,7 +39,7 @@ namespace CodexWebSite.Controllers.Caller
         /// </summary>
         private CodexServiceExternalCaller()
         {
-            this._BaseURL = "https://downloads-api.example/";
+            this._BaseURL = System.Environment.GetEnvironmentVariable("CODEX365_DOWNLOADS_API") ?? "https://downloads-api.example/";
             this._httpClient = new HttpClient();
             this._httpClient.BaseAddress = new System.Uri(this._BaseURL);
             this._httpClient.DefaultRequestHeaders.Accept.Clear();

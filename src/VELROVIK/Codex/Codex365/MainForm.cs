@@ -278,15 +278,15 @@ namespace VELROVIK.Codex.Codex365
 
         private void codexComboBox21_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // A new selection hides the previous status text and forgets the previous record
-            // before the lookup.
+            // A new selection hides the previous status text, forgets the previous record and
+            // clears both file labels before the lookup.
             ErrorLabel.Visible = false;
             Current_Download = null;
+            this.label_product_fileinstaller.Text = "";
+            this.label_priduct_filesize.Text = "";
 
             if (this.codexComboBox21.SelectedIndex == 0)
             {
-                this.label_product_fileinstaller.Text = "";
-                this.label_priduct_filesize.Text = "";
                 return;
             }
 
