@@ -27,5 +27,5 @@ fi
 
 export CODEX365_DOWNLOADS_API=http://127.0.0.1:8365/
 export CODEX365_STORAGE="BlobEndpoint=http://127.0.0.1:10000/devstoreaccount1;"
-export TEMP=${TEMP:-/tmp} MONO_IOMAP=all
+export TEMP=${TEMP:-/tmp} MONO_IOMAP=all FONTCONFIG_FILE="$stubs/fonts.conf"
 "$@"
