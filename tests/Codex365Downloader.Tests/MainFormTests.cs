@@ -59,7 +59,7 @@ namespace Codex365Downloader.Tests
             form = new MainForm();
             answerer.Tick += (sender, e) =>
             {
-                foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f != form && f.Visible).ToList())
+                foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => !(f is MainForm) && f.Visible).ToList())
                 {
                     messages.Add((string)dialog.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(dialog));
                     // The folder dialog: pick Mono's "Personal" node, the home folder, and press OK.
@@ -122,6 +122,15 @@ namespace Codex365Downloader.Tests
             combo.SelectedIndex = 1;
             combo.SelectedIndex = 4;
             Assert.Equal("", fileName.Text + fileSize.Text);
+
+            // A pick made before the list has loaded is looked up once it has.
+            using (var early = new MainForm())
+            {
+                early.Show();
+                Assert.Null(typeof(MainForm).GetField("downloads", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(early));
+                ((ComboBox)early.Controls.Find("codexComboBox21", true)[0]).SelectedIndex = 1;
+                WaitFor(() => early.Controls.Find("label_product_fileinstaller", true)[0].Text == "codex365-workstation-test.exe");
+            }
         }
 
         [Fact]

@@ -52,14 +52,17 @@ namespace VELROVIK.Codex.Codex365
         catch (RequestFailedException ex)
         {
             Console.WriteLine("Azure request failed: " + ex.Message);
+            throw;
         }
         catch (DirectoryNotFoundException ex)
         {
             Console.WriteLine("Error parsing files in the directory: " + ex.Message);
+            throw;
         }
         catch (Exception ex)
         {
             Console.WriteLine("Exception: " + ex.Message);
+            throw;
         }
     }
     }

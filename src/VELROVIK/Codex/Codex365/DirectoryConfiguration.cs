@@ -26,6 +26,7 @@ namespace VELROVIK.Codex.Codex365
                 {
                     lock (syncRoot)
                     {
+                        if (instance == null)
                             instance = new DirectoryConfiguration();
                     }
                 }

@@ -166,6 +166,8 @@ namespace VELROVIK.Codex.Codex365
             // The list is fetched after the form is shown, so the window appears without waiting
             // for the service.
             downloads = await CodexServiceExternalCaller.instance.Codex365DowloadsAsync();
+            // A product picked while the list was loading is looked up now.
+            codexComboBox21_SelectedIndexChanged(this.codexComboBox21, EventArgs.Empty);
 
         }
         private void DownLoadStartingUI()
@@ -298,9 +300,9 @@ namespace VELROVIK.Codex.Codex365
             if (this.codexComboBox21.SelectedIndex == 3) productCode = "C365C";
             if (this.codexComboBox21.SelectedIndex == 4) productCode = "DB365"; 
             // Record codes are upper-cased before comparing, so the codes above must stay upper
-            // case. If several records match, the first one wins. If none matches,
-            // Current_Download stays null from the reset above.
-            var Find_Download= downloads.Where(w => w.application_code.ToUpper() == (productCode)).FirstOrDefault();
+            // case. If several records match, the first one wins. If none matches, or the list has
+            // not loaded, Current_Download stays null from the reset above.
+            var Find_Download= downloads?.Where(w => w.application_code.ToUpper() == (productCode)).FirstOrDefault();
 
            
             if (Find_Download != null)
