@@ -40,7 +40,7 @@ namespace VELROVIK.Codex.Codex365
             Button_Download = new Button();
             tableLayoutPanel1 = new TableLayoutPanel();
             codexComboBox21 = new VELROVIK.Codex.Windows.Forms.CodexComboBox2();
-            Postgres_Service_Status = new Label();
+            ProductLabel = new Label();
             label_priduct_filesize = new Label();
             codexTableLayutPanel1 = new VELROVIK.Codex.Windows.Forms.CodexTableLayutPanel();
             tableLayoutPanel3 = new TableLayoutPanel();
@@ -212,7 +212,7 @@ namespace VELROVIK.Codex.Codex365
             tableLayoutPanel1.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 50F));
             tableLayoutPanel1.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 50F));
             tableLayoutPanel1.Controls.Add(codexComboBox21, 1, 1);
-            tableLayoutPanel1.Controls.Add(Postgres_Service_Status, 0, 1);
+            tableLayoutPanel1.Controls.Add(ProductLabel, 0, 1);
             tableLayoutPanel1.Dock = DockStyle.Top;
             tableLayoutPanel1.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point);
             tableLayoutPanel1.Location = new System.Drawing.Point(0, 84);
@@ -242,18 +242,18 @@ namespace VELROVIK.Codex.Codex365
             codexComboBox21.TabIndex = 110;
             codexComboBox21.SelectedIndexChanged += codexComboBox21_SelectedIndexChanged;
             // 
-            // Postgres_Service_Status
+            // ProductLabel
             // 
-            Postgres_Service_Status.Anchor = AnchorStyles.Left | AnchorStyles.Right;
-            Postgres_Service_Status.AutoSize = true;
-            Postgres_Service_Status.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point);
-            Postgres_Service_Status.ForeColor = Color.Black;
-            Postgres_Service_Status.Location = new System.Drawing.Point(12, 7);
-            Postgres_Service_Status.Margin = new Padding(12, 6, 7, 6);
-            Postgres_Service_Status.Name = "Postgres_Service_Status";
-            Postgres_Service_Status.Size = new System.Drawing.Size(150, 15);
-            Postgres_Service_Status.TabIndex = 106;
-            Postgres_Service_Status.Text = "აირჩიეთ  პროდუქტი:";
+            ProductLabel.Anchor = AnchorStyles.Left | AnchorStyles.Right;
+            ProductLabel.AutoSize = true;
+            ProductLabel.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point);
+            ProductLabel.ForeColor = Color.Black;
+            ProductLabel.Location = new System.Drawing.Point(12, 7);
+            ProductLabel.Margin = new Padding(12, 6, 7, 6);
+            ProductLabel.Name = "ProductLabel";
+            ProductLabel.Size = new System.Drawing.Size(150, 15);
+            ProductLabel.TabIndex = 106;
+            ProductLabel.Text = "აირჩიეთ  პროდუქტი:";
             // 
             // label_priduct_filesize
             // 
@@ -534,7 +534,7 @@ namespace VELROVIK.Codex.Codex365
         private PictureBox CodexLogoImage;
         private Button Button_Download;
         private TableLayoutPanel tableLayoutPanel1;
-        private Label Postgres_Service_Status;
+        private Label ProductLabel;
         private Windows.Forms.CodexTableLayutPanel codexTableLayutPanel1;
         private TableLayoutPanel tableLayoutPanel3;
         private Windows.Forms.CodexTextBox Edit_DownloadTo;

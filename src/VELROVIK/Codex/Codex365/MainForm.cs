@@ -80,7 +80,7 @@ namespace VELROVIK.Codex.Codex365
             codexComboBox21.Margin = CodexDPIPading(12, 12, 12, 12);
 
             progressBar1.Margin = CodexDPIPading(16, 16, 16, 16);
-            Postgres_Service_Status.Margin = CodexDPIPading(12, 00, 07, 0);
+            ProductLabel.Margin = CodexDPIPading(12, 00, 07, 0);
             Edit_DownloadTo.MaximumSize = CodexDPISize(424, 23);
             Edit_DownloadTo.Size = CodexDPISize(424, 23);
             Edit_DownloadTo.Margin = CodexDPIPading(08, 00, 12, 0);
