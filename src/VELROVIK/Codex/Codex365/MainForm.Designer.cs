@@ -201,7 +201,7 @@ namespace VELROVIK.Codex.Codex365
             Button_Download.TabIndex = 101;
             Button_Download.Text = "გადმოწერა";
             Button_Download.UseVisualStyleBackColor = false;
-            Button_Download.Click += Button_Next_Click;
+            Button_Download.Click += Button_Download_Click;
             // 
             // tableLayoutPanel1
             // 

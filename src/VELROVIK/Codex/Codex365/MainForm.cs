@@ -208,7 +208,7 @@ namespace VELROVIK.Codex.Codex365
             this.ErrorLabel.ForeColor = Color.Red;
             IsDownloadInProgress = false;
         }
-        private async void Button_Next_Click(object sender, EventArgs e)
+        private async void Button_Download_Click(object sender, EventArgs e)
         {
             // Index 0 is the blank combo entry. Current_Download stays null when no record matched
             // the chosen edition, so both cases are refused here.
