@@ -58,12 +58,12 @@ namespace Codex365.Downloader
 
             context.FileTransferred += SharedTransferContext_FileTransferred;
 
-            var mysourc=TransferManager.DownloadAsync(blob, ToFileName, null, context);
+            var downloadTask = TransferManager.DownloadAsync(blob, ToFileName, null, context);
 
-            var mydata = new DownloadOptions();
-            mydata.DisableContentMD5Validation = true;
+            var downloadOptions = new DownloadOptions();
+            downloadOptions.DisableContentMD5Validation = true;
 
-            await mysourc;
+            await downloadTask;
 
         }
 
@@ -83,15 +83,15 @@ namespace Codex365.Downloader
 
             using (MemoryStream stream1 = new MemoryStream(), stream2 = new MemoryStream())
             {
-                var mysourc = TransferManager.DownloadAsync(blob, stream1, null, context);
-                var mysourc2 =TransferManager.DownloadAsync(blob, stream2, null, context);
+                var firstDownloadTask = TransferManager.DownloadAsync(blob, stream1, null, context);
+                var secondDownloadTask = TransferManager.DownloadAsync(blob, stream2, null, context);
 
-                var mydata = new DownloadOptions();
-                mydata.DisableContentMD5Validation = true;
+                var downloadOptions = new DownloadOptions();
+                downloadOptions.DisableContentMD5Validation = true;
 
 
-                await mysourc;
-                await mysourc2;
+                await firstDownloadTask;
+                await secondDownloadTask;
             }
         }
 

@@ -222,7 +222,7 @@ namespace VELROVIK.Codex.Codex365
             // Button_DownloadTo_Click keeps the two in step.
             var fileDestination = Path.Combine(DirectoryConfiguration.Instance.DownloadDirectory, this.Current_Download.filename);
 
-            Codex365Downloader w = new Codex365Downloader(this);
+            Codex365Downloader downloader = new Codex365Downloader(this);
                 try
                 {
                 // Disabling the combo and both buttons keeps a second download from starting while
@@ -230,17 +230,17 @@ namespace VELROVIK.Codex.Codex365
                 DownLoadStartingUI();
                 this.progressBar1.ForeColor = Color.FromArgb(0, 120, 212);
 
-                await w.BlobDownloadSample("downloads", this.Current_Download.filename, fileDestination, true);
+                await downloader.BlobDownloadSample("downloads", this.Current_Download.filename, fileDestination, true);
                 DownLoadDoneUI();
 
                     MessageBox.Show("Download Complete");
                 }
-                catch (Exception serror)
+                catch (Exception ex)
                 {
                     // The flag is cleared on failure too, so closing the form afterwards does not
                     // prompt.
                     this.IsDownloadInProgress = false;
-                DownLoadErrorUI(serror.Message);
+                DownLoadErrorUI(ex.Message);
                 }
         }
 
